@@ -7,6 +7,7 @@ namespace CShp_IsAs
         static void Main(string[] args)
         {
 
+            UsandoOperadorIs();
             UsandoOperadorAs();
             // Keeps the console window open until Enter is pressed.
             Console.ReadLine();
@@ -49,9 +50,6 @@ namespace CShp_IsAs
         }
 
 
-        /// <summary>
-        /// Not called from Main; only UsandoOperadorAs runs.
-        /// </summary>
         static void UsandoOperadorIs()
         {
             Aluno a = new Aluno();
