@@ -7,7 +7,7 @@ namespace CShp_IsAs.Tests
     public class ProgramTestes
     {
         /// <summary>
-        /// Starts the program through its entry point, with Enter at hand, and reads what it prints.
+        /// Starts the program through its entry point, with empty input so Console.ReadLine returns, and reads what it prints.
         /// </summary>
         [Fact]
         public void Main_ImprimeOsVereditosDeIsEAs()
