@@ -17,17 +17,17 @@ namespace CShp_IsAs
         static void UsandoOperadorAs()
         {
 
-            Aluno a = new Aluno();
-            a.Nome = "Amanda";
-            a.Idade = 15;
+            Aluno aluno1 = new Aluno();
+            aluno1.Nome = "Amanda";
+            aluno1.Idade = 15;
 
-            Funcionario b = new Funcionario();
-            b.Nome = "Lanvevio";
-            b.Salario = 5000;
-            b.Idade = 25;
+            Funcionario funcionario1 = new Funcionario();
+            funcionario1.Nome = "Lanvevio";
+            funcionario1.Salario = 5000;
+            funcionario1.Idade = 25;
 
-            Console.WriteLine("funcionario1 é um Aluno ?: " + VerificaEConverte(b));
-            Console.WriteLine("aluno1 é um Aluno ?: " + VerificaEConverte(a));
+            Console.WriteLine("funcionario1 é um Aluno ?: " + VerificaEConverte(funcionario1));
+            Console.WriteLine("aluno1 é um Aluno ?: " + VerificaEConverte(aluno1));
 
 
         }
@@ -52,29 +52,29 @@ namespace CShp_IsAs
 
         static void UsandoOperadorIs()
         {
-            Aluno a = new Aluno();
-            a.Nome = "Amanda";
-            a.Idade = 15;
+            Aluno aluno1 = new Aluno();
+            aluno1.Nome = "Amanda";
+            aluno1.Idade = 15;
 
-            Funcionario b = new Funcionario();
-            b.Nome = "Lanvevio";
-            b.Salario = 5000;
-            b.Idade = 25;
+            Funcionario funcionario1 = new Funcionario();
+            funcionario1.Nome = "Lanvevio";
+            funcionario1.Salario = 5000;
+            funcionario1.Idade = 25;
 
             // usando o operador is 
             // verifica o tipo mas não faz a conversão
             bool verificar = false;
 
-            verificar = b is Aluno;
+            verificar = funcionario1 is Aluno;
             Console.WriteLine("funcionario1 é um Aluno ?: " + verificar.ToString());
 
-            verificar = a is Aluno;
+            verificar = aluno1 is Aluno;
             Console.WriteLine("aluno1 é um Aluno ?: " + verificar.ToString());
 
             // definindo aluno1 como nulo
-            a = null;
+            aluno1 = null;
             // "is" yields false for a null reference, whatever the declared type of the variable.
-            verificar = a is Aluno;
+            verificar = aluno1 is Aluno;
             Console.WriteLine("aluno1(null) é um Aluno ?: " + verificar.ToString());
         }
 
